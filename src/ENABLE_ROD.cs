@@ -43,6 +43,18 @@ public class ENABLE_ROD
 
 		}
 
+	public void __Process() {
+		MC_Power_TRANS.__Process(ref TRANS_AXIS_TO_ENABLE, ROD_ENABLE);
+		MC_Power_ROT.__Process(ref ROT_AXIS_TO_ENABLE, ROD_ENABLE);
+		MC_Reset_TRANS.__Process(ref TRANS_AXIS_TO_ENABLE, RESET_ROD);
+		MC_Reset_ROT.__Process(ref ROT_AXIS_TO_ENABLE, RESET_ROD);
+		TRANS_STATUS = MC_Power_TRANS.Status;
+		ROT_STATUS = MC_Power_ROT.Status;
+		__temp_1 = TRANS_STATUS && ROT_STATUS;
+		ROD_SATUS = __temp_1;
+		ROD_ERROR = MC_Power_TRANS.Error || MC_Power_ROT.Error;
+		}
+
 	public void __RInit() {
 		}
 
