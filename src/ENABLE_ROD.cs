@@ -30,7 +30,6 @@ public class ENABLE_ROD
 
 	// Private variables:
 	public __CSS __css;
-	public bool __temp_1 = default(bool);
 
 	/// <summary>
 	/// Every nested block instance must be initialised here before first use.
@@ -50,8 +49,7 @@ public class ENABLE_ROD
 		MC_Reset_ROT.__Process(ref ROT_AXIS_TO_ENABLE, RESET_ROD);
 		TRANS_STATUS = MC_Power_TRANS.Status;
 		ROT_STATUS = MC_Power_ROT.Status;
-		__temp_1 = TRANS_STATUS && ROT_STATUS;
-		ROD_SATUS = __temp_1;
+		ROD_SATUS = TRANS_STATUS && ROT_STATUS;
 		ROD_ERROR = MC_Power_TRANS.Error || MC_Power_ROT.Error;
 		}
 
